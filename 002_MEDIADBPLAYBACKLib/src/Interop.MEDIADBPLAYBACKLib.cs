@@ -567,6 +567,98 @@ namespace MEDIADBPLAYBACKLib
 			GC.SuppressFinalize(this);
 		}
 	}
+	internal sealed partial class _IMediaPlayBackEvents_EventProvider
+	{
+		event _IMediaPlayBackEvents_OnPlaybackStatusEventHandler _IMediaPlayBackEvents_Event.OnPlaybackStatus
+		{
+			add
+			{
+				add_OnPlaybackStatus(value);
+			}
+			remove
+			{
+				remove_OnPlaybackStatus(value);
+			}
+		}
+
+		event _IMediaPlayBackEvents_OnNotifyTimeEventHandler _IMediaPlayBackEvents_Event.OnNotifyTime
+		{
+			add
+			{
+				add_OnNotifyTime(value);
+			}
+			remove
+			{
+				remove_OnNotifyTime(value);
+			}
+		}
+
+		event _IMediaPlayBackEvents_OnAVINotifyEventHandler _IMediaPlayBackEvents_Event.OnAVINotify
+		{
+			add
+			{
+				add_OnAVINotify(value);
+			}
+			remove
+			{
+				remove_OnAVINotify(value);
+			}
+		}
+
+		event _IMediaPlayBackEvents_OnRequestAVIFileNameEventHandler _IMediaPlayBackEvents_Event.OnRequestAVIFileName
+		{
+			add
+			{
+				add_OnRequestAVIFileName(value);
+			}
+			remove
+			{
+				remove_OnRequestAVIFileName(value);
+			}
+		}
+
+		event _IMediaPlayBackEvents_OnClickEventHandler _IMediaPlayBackEvents_Event.OnClick
+		{
+			add
+			{
+				add_OnClick(value);
+			}
+			remove
+			{
+				remove_OnClick(value);
+			}
+		}
+
+		/// <summary>
+		/// Unadvises every sink still advised and releases the connection point. Dispose runs it
+		/// by the name Finalize; nothing it meets is let out.
+		/// </summary>
+		~_IMediaPlayBackEvents_EventProvider()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if ((object)m_ConnectionPoint == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				for (int index = 0; index < count; index++)
+				{
+					_IMediaPlayBackEvents_SinkHelper sinkHelper = (_IMediaPlayBackEvents_SinkHelper)m_aEventSinkHelpers[index];
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				}
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+	}
 	/// <summary>
 	/// For a dual COM interface, declaration order sets the vtable slots. The members must stay in
 	/// this order with these DispIds, or calls reach the wrong method.
@@ -576,6 +668,81 @@ namespace MEDIADBPLAYBACKLib
 	[TypeLibType(4160)]
 	public interface IMediaPlayBack
 	{
+		[DispId(1)]
+		bool AutoJumpTimeInterval { get; set; }
+
+		[DispId(2)]
+		int CurrentSegment { get; set; }
+
+		[DispId(3)]
+		int CurrentEvent { get; set; }
+
+		[DispId(4)]
+		string DatabasePath { get; }
+
+		[DispId(5)]
+		int EventTypes { get; }
+
+		[DispId(6)]
+		string DBLocation { get; }
+
+		[DispId(7)]
+		int MaxEventNumber { get; set; }
+
+		[DispId(8)]
+		int MaxIntervalNumber { get; set; }
+
+		[DispId(9)]
+		bool MediaMapVisible { get; set; }
+
+		[DispId(10)]
+		EPlayBackMethod PlaybackMethod { get; }
+
+		[DispId(11)]
+		EPlayBackSpeed PlaybackSpeed { get; set; }
+
+		[DispId(12)]
+		bool SliderVisible { get; set; }
+
+		[DispId(13)]
+		bool AutoRepeat { get; set; }
+
+		[DispId(14)]
+		uint SliderBackColor { get; set; }
+
+		[DispId(15)]
+		uint MediaMapBackColor { get; set; }
+
+		[DispId(16)]
+		uint MediaAVColor { get; set; }
+
+		[DispId(17)]
+		uint MediaVOnlyColor { get; set; }
+
+		[DispId(18)]
+		uint MediaAOnlyColor { get; set; }
+
+		[DispId(19)]
+		uint MediaMDEventColor { get; set; }
+
+		[DispId(20)]
+		uint MediaDIAlertColor { get; set; }
+
+		[DispId(21)]
+		uint MediaCurrentEventColor { get; set; }
+
+		[DispId(22)]
+		uint MediaEmptyColor { get; set; }
+
+		[DispId(23)]
+		bool ForceGDI { get; set; }
+
+		[DispId(24)]
+		bool IgnoreBorder { get; set; }
+
+		[DispId(25)]
+		bool IgnoreCaption { get; set; }
+
 		/// <summary>
 		/// Without PreserveSig, a failing HRESULT surfaces as a COMException and the int is the
 		/// method's retval. Each out object is marshalled as a VARIANT.
@@ -650,6 +817,81 @@ namespace MEDIADBPLAYBACKLib
 		[DispId(50)]
 		int TestDatabasePath([In][MarshalAs(UnmanagedType.BStr)] string bstrPath);
 
+		[DispId(51)]
+		EDBEventType hiddenEventType { get; set; }
+
+		[DispId(52)]
+		bool UserDateFormat { get; set; }
+
+		[DispId(53)]
+		EDisplayTimeFormat DisplayTimeFormat { get; set; }
+
+		[DispId(54)]
+		string AVIFileName { get; set; }
+
+		[DispId(55)]
+		int AVIVideoFrameRate { get; set; }
+
+		[DispId(56)]
+		bool AVIVideoSizeByStream { get; set; }
+
+		[DispId(58)]
+		int AVIVideoWidth { get; set; }
+
+		[DispId(59)]
+		int AVIVideoHeight { get; set; }
+
+		[DispId(60)]
+		string AVIRegSubKey { get; set; }
+
+		[DispId(61)]
+		ERegistryRoot AVIRegRoot { get; set; }
+
+		[DispId(62)]
+		uint TitleBarColor { get; set; }
+
+		[DispId(63)]
+		uint TitleTextColor { get; set; }
+
+		[DispId(64)]
+		uint BorderColor { get; set; }
+
+		[DispId(65)]
+		string BitmapFile { get; set; }
+
+		[DispId(66)]
+		bool ActiveBuffering { get; set; }
+
+		[DispId(67)]
+		string PlayFileName { get; set; }
+
+		[DispId(68)]
+		bool AutoPlay { get; set; }
+
+		[DispId(69)]
+		bool ForceNonYUV { get; set; }
+
+		[DispId(70)]
+		bool Deblocking { get; set; }
+
+		[DispId(71)]
+		int PlayVolume { get; set; }
+
+		[DispId(72)]
+		bool PlayMute { get; set; }
+
+		[DispId(73)]
+		int JpegQuality { get; set; }
+
+		[DispId(74)]
+		bool DisplayMotionFrame { get; set; }
+
+		[DispId(75)]
+		int DisplayPeriod { get; set; }
+
+		[DispId(76)]
+		bool DBHierarchy { get; set; }
+
 		/// <summary>
 		/// Start and end are passed as VARIANTs. The export's file name is asked for through
 		/// OnRequestAVIFileName, and its status comes back through OnAVINotify.
@@ -707,5 +949,15 @@ namespace MEDIADBPLAYBACKLib
 
 		[DispId(107)]
 		int SaveSendMail([In] EPictureFormat nType, [In][MarshalAs(UnmanagedType.BStr)] string bstrSendTo);
+	}
+	/// <summary>
+	/// The coclass interface: `new MediaPlayBack()` creates MediaPlayBackClass, and its events are
+	/// subscribed through _IMediaPlayBackEvents_Event.
+	/// </summary>
+	[ComImport]
+	[Guid("E1E151D1-25CD-4DE6-9CC7-915A05FF7DDB")]
+	[CoClass(typeof(MediaPlayBackClass))]
+	public interface MediaPlayBack : IMediaPlayBack, _IMediaPlayBackEvents_Event
+	{
 	}
 }
