@@ -51,7 +51,7 @@ namespace Stubs
         /// <summary>Raises an event: calls it on each advised sink.</summary>
         public void Raise(Action<_IMediaPlayBackEvents> callEvent)
         {
-            foreach (_IMediaPlayBackEvents sink in new List<_IMediaPlayBackEvents>(sinks.Values))
+            foreach (_IMediaPlayBackEvents sink in sinks.Values)
             {
                 callEvent(sink);
             }
