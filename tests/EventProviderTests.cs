@@ -44,6 +44,7 @@ namespace MEDIADBPLAYBACKLib.Tests
         {
             var events = Subscribe();
             _IMediaPlayBackEvents_OnAVINotifyEventHandler first = (code, p1, p2) => calls.Add("first");
+            events.OnAVINotify -= first;
             events.OnAVINotify += first;
             int firstCookie = control.Cookies.Single();
             events.OnAVINotify += (code, p1, p2) => calls.Add("second");

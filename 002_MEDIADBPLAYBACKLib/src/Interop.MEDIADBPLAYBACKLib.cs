@@ -269,6 +269,11 @@ namespace MEDIADBPLAYBACKLib
 			Monitor.Enter(this);
 			try
 			{
+				// Nothing was added yet, or the last sink is gone: there is nothing to remove.
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				// Count is read before removal, so count <= 1 below means the list is now empty.
 				int count = m_aEventSinkHelpers.Count;
 				int index = 0;
@@ -337,6 +342,10 @@ namespace MEDIADBPLAYBACKLib
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (index < count)
@@ -398,6 +407,10 @@ namespace MEDIADBPLAYBACKLib
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (index < count)
@@ -459,6 +472,10 @@ namespace MEDIADBPLAYBACKLib
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (index < count)
@@ -520,6 +537,10 @@ namespace MEDIADBPLAYBACKLib
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (index < count)
