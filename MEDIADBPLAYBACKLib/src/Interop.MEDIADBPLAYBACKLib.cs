@@ -142,7 +142,7 @@ namespace MEDIADBPLAYBACKLib
 
 		public void OnClick(int param1, int param2)
 		{
-			if ((Delegate)m_OnClickDelegate == (Delegate)null)
+			if (m_OnClickDelegate == null)
 			{
 				return;
 			}
@@ -155,7 +155,7 @@ namespace MEDIADBPLAYBACKLib
 		/// </summary>
 		public void OnRequestAVIFileName(ref object param1, ref object param2)
 		{
-			if ((Delegate)m_OnRequestAVIFileNameDelegate == (Delegate)null)
+			if (m_OnRequestAVIFileNameDelegate == null)
 			{
 				return;
 			}
@@ -164,7 +164,7 @@ namespace MEDIADBPLAYBACKLib
 
 		public void OnAVINotify(EAVINotifyStatusCode statusCode, int param1, int param2)
 		{
-			if ((Delegate)m_OnAVINotifyDelegate == (Delegate)null)
+			if (m_OnAVINotifyDelegate == null)
 			{
 				return;
 			}
@@ -173,7 +173,7 @@ namespace MEDIADBPLAYBACKLib
 
 		public void OnNotifyTime(ENotifyTimeType timeType, ref object time)
 		{
-			if ((Delegate)m_OnNotifyTimeDelegate == (Delegate)null)
+			if (m_OnNotifyTimeDelegate == null)
 			{
 				return;
 			}
@@ -182,7 +182,7 @@ namespace MEDIADBPLAYBACKLib
 
 		public void OnPlaybackStatus(ENotifyStatusCode statusCode, int param1, int param2)
 		{
-			if ((Delegate)m_OnPlaybackStatusDelegate == (Delegate)null)
+			if (m_OnPlaybackStatusDelegate == null)
 			{
 				return;
 			}
@@ -213,7 +213,6 @@ namespace MEDIADBPLAYBACKLib
 		/// </summary>
 		private void Init()
 		{
-			UCOMIConnectionPoint pCP = null;
 			Guid iID_IMediaPlayBackEvents = new Guid(new byte[16]
 			{
 				173,
@@ -233,8 +232,7 @@ namespace MEDIADBPLAYBACKLib
 				57,
 				141
 			});
-			m_ConnectionPointContainer.FindConnectionPoint(ref iID_IMediaPlayBackEvents, out pCP);
-			m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iID_IMediaPlayBackEvents, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -245,16 +243,14 @@ namespace MEDIADBPLAYBACKLib
 			Monitor.Enter(this);
 			try
 			{
-				if ((object)m_ConnectionPoint == null)
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
 				// A new sink and cookie are created on every add, so adding the same handler twice
 				// raises the event twice and needs two removes.
 				_IMediaPlayBackEvents_SinkHelper sinkHelper = new _IMediaPlayBackEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnClickDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -285,7 +281,7 @@ namespace MEDIADBPLAYBACKLib
 						sinkHelper = (_IMediaPlayBackEvents_SinkHelper)m_aEventSinkHelpers[index];
 						// Only the first sink whose delegate equals the handler is removed. If
 						// none match, the method returns without changing anything.
-						if ((Delegate)sinkHelper.m_OnClickDelegate != (Delegate)null && sinkHelper.m_OnClickDelegate.Equals(handler))
+						if (sinkHelper.m_OnClickDelegate != null && sinkHelper.m_OnClickDelegate.Equals(handler))
 						{
 							break;
 						}
@@ -320,14 +316,12 @@ namespace MEDIADBPLAYBACKLib
 			Monitor.Enter(this);
 			try
 			{
-				if ((object)m_ConnectionPoint == null)
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
 				_IMediaPlayBackEvents_SinkHelper sinkHelper = new _IMediaPlayBackEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnRequestAVIFileNameDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -354,7 +348,7 @@ namespace MEDIADBPLAYBACKLib
 					while (true)
 					{
 						sinkHelper = (_IMediaPlayBackEvents_SinkHelper)m_aEventSinkHelpers[index];
-						if ((Delegate)sinkHelper.m_OnRequestAVIFileNameDelegate != (Delegate)null && sinkHelper.m_OnRequestAVIFileNameDelegate.Equals(handler))
+						if (sinkHelper.m_OnRequestAVIFileNameDelegate != null && sinkHelper.m_OnRequestAVIFileNameDelegate.Equals(handler))
 						{
 							break;
 						}
@@ -385,14 +379,12 @@ namespace MEDIADBPLAYBACKLib
 			Monitor.Enter(this);
 			try
 			{
-				if ((object)m_ConnectionPoint == null)
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
 				_IMediaPlayBackEvents_SinkHelper sinkHelper = new _IMediaPlayBackEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnAVINotifyDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -419,7 +411,7 @@ namespace MEDIADBPLAYBACKLib
 					while (true)
 					{
 						sinkHelper = (_IMediaPlayBackEvents_SinkHelper)m_aEventSinkHelpers[index];
-						if ((Delegate)sinkHelper.m_OnAVINotifyDelegate != (Delegate)null && sinkHelper.m_OnAVINotifyDelegate.Equals(handler))
+						if (sinkHelper.m_OnAVINotifyDelegate != null && sinkHelper.m_OnAVINotifyDelegate.Equals(handler))
 						{
 							break;
 						}
@@ -450,14 +442,12 @@ namespace MEDIADBPLAYBACKLib
 			Monitor.Enter(this);
 			try
 			{
-				if ((object)m_ConnectionPoint == null)
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
 				_IMediaPlayBackEvents_SinkHelper sinkHelper = new _IMediaPlayBackEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnNotifyTimeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -484,7 +474,7 @@ namespace MEDIADBPLAYBACKLib
 					while (true)
 					{
 						sinkHelper = (_IMediaPlayBackEvents_SinkHelper)m_aEventSinkHelpers[index];
-						if ((Delegate)sinkHelper.m_OnNotifyTimeDelegate != (Delegate)null && sinkHelper.m_OnNotifyTimeDelegate.Equals(handler))
+						if (sinkHelper.m_OnNotifyTimeDelegate != null && sinkHelper.m_OnNotifyTimeDelegate.Equals(handler))
 						{
 							break;
 						}
@@ -515,14 +505,12 @@ namespace MEDIADBPLAYBACKLib
 			Monitor.Enter(this);
 			try
 			{
-				if ((object)m_ConnectionPoint == null)
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
 				_IMediaPlayBackEvents_SinkHelper sinkHelper = new _IMediaPlayBackEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnPlaybackStatusDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -549,7 +537,7 @@ namespace MEDIADBPLAYBACKLib
 					while (true)
 					{
 						sinkHelper = (_IMediaPlayBackEvents_SinkHelper)m_aEventSinkHelpers[index];
-						if ((Delegate)sinkHelper.m_OnPlaybackStatusDelegate != (Delegate)null && sinkHelper.m_OnPlaybackStatusDelegate.Equals(handler))
+						if (sinkHelper.m_OnPlaybackStatusDelegate != null && sinkHelper.m_OnPlaybackStatusDelegate.Equals(handler))
 						{
 							break;
 						}
@@ -659,7 +647,7 @@ namespace MEDIADBPLAYBACKLib
 			Monitor.Enter(this);
 			try
 			{
-				if ((object)m_ConnectionPoint == null)
+				if (m_ConnectionPoint == null)
 				{
 					return;
 				}
