@@ -208,30 +208,11 @@ namespace MEDIADBPLAYBACKLib
 		private UCOMIConnectionPoint m_ConnectionPoint;
 
 		/// <summary>
-		/// Looks up the connection point for the event interface whose ID is given here as raw
-		/// bytes. This must stay the event interface's ID or no callbacks arrive.
+		/// Looks up the connection point for the event interface, by the ID in its Guid attribute.
 		/// </summary>
 		private void Init()
 		{
-			Guid iID_IMediaPlayBackEvents = new Guid(new byte[16]
-			{
-				173,
-				152,
-				152,
-				140,
-				0,
-				79,
-				201,
-				73,
-				188,
-				165,
-				153,
-				37,
-				90,
-				110,
-				57,
-				141
-			});
+			Guid iID_IMediaPlayBackEvents = typeof(_IMediaPlayBackEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref iID_IMediaPlayBackEvents, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
