@@ -655,7 +655,7 @@ namespace MEDIADBPLAYBACKLib
 	/// </summary>
 	[ComImport]
 	[Guid("E1E151D1-25CD-4DE6-9CC7-915A05FF7DDB")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IMediaPlayBack
 	{
 		[DispId(1)]
