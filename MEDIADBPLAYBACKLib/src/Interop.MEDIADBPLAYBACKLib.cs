@@ -140,53 +140,53 @@ namespace MEDIADBPLAYBACKLib
 		/// </summary>
 		public int m_dwCookie;
 
-		public void OnClick(int param1, int param2)
+		public void OnClick(int lX, int lY)
 		{
 			if (m_OnClickDelegate == null)
 			{
 				return;
 			}
-			m_OnClickDelegate.Invoke(param1, param2);
+			m_OnClickDelegate.Invoke(lX, lY);
 		}
 
 		/// <summary>
 		/// Both arguments are by reference, so values the handler writes are passed back to the
 		/// component.
 		/// </summary>
-		public void OnRequestAVIFileName(ref object param1, ref object param2)
+		public void OnRequestAVIFileName(ref object pvStartTime, ref object pvEndTime)
 		{
 			if (m_OnRequestAVIFileNameDelegate == null)
 			{
 				return;
 			}
-			m_OnRequestAVIFileNameDelegate.Invoke(ref param1, ref param2);
+			m_OnRequestAVIFileNameDelegate.Invoke(ref pvStartTime, ref pvEndTime);
 		}
 
-		public void OnAVINotify(EAVINotifyStatusCode statusCode, int param1, int param2)
+		public void OnAVINotify(EAVINotifyStatusCode eCode, int lParam1, int lParam2)
 		{
 			if (m_OnAVINotifyDelegate == null)
 			{
 				return;
 			}
-			m_OnAVINotifyDelegate.Invoke(statusCode, param1, param2);
+			m_OnAVINotifyDelegate.Invoke(eCode, lParam1, lParam2);
 		}
 
-		public void OnNotifyTime(ENotifyTimeType timeType, ref object time)
+		public void OnNotifyTime(ENotifyTimeType eCode, ref object pvTime)
 		{
 			if (m_OnNotifyTimeDelegate == null)
 			{
 				return;
 			}
-			m_OnNotifyTimeDelegate.Invoke(timeType, ref time);
+			m_OnNotifyTimeDelegate.Invoke(eCode, ref pvTime);
 		}
 
-		public void OnPlaybackStatus(ENotifyStatusCode statusCode, int param1, int param2)
+		public void OnPlaybackStatus(ENotifyStatusCode eStatusCode, int lParam1, int lParam2)
 		{
 			if (m_OnPlaybackStatusDelegate == null)
 			{
 				return;
 			}
-			m_OnPlaybackStatusDelegate.Invoke(statusCode, param1, param2);
+			m_OnPlaybackStatusDelegate.Invoke(eStatusCode, lParam1, lParam2);
 		}
 
 		internal _IMediaPlayBackEvents_SinkHelper()
